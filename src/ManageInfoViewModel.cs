@@ -44,4 +44,9 @@ namespace com.selvenex.services.mppa.businessLayer.Models
 
         public string ProviderKey { get; set; }
     }
+
+    public class ExternalLoginViewModel
+    {
+        public string Name { get; set; }
+    }
 }

@@ -9,6 +9,6 @@ namespace com.selvenex.services.mppa.businessLayer.Models
     public class PermissionsWithGlobalAdmin
     {
         public bool IsGlobalAdmin { get; set; }
-        public List<PermissionsModelGroupped> PermissionsModelList { get; set; }
+        public List<PermissionsGroupped> PermissionsModelList { get; set; }
     }
 }
